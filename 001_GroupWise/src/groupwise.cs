@@ -1,4 +1,3 @@
-namespace GroupWise {
     using System.Xml.Serialization;
     
     
@@ -31,9 +30,9 @@ namespace GroupWise {
         }
         
         private void OngetTimezoneListRequestOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.getTimezoneListRequestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new getTimezoneListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTimezoneListRequestCompleted(this, new getTimezoneListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,9 +74,9 @@ namespace GroupWise {
         }
         
         private void OngetUserListRequestOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.getUserListRequestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new getUserListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserListRequestCompleted(this, new getUserListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,4 +536,3 @@ namespace GroupWise {
                         modifyPasswordRequest1}, callback, asyncState);
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace GroupWise {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -518,6 +517,5 @@ namespace GroupWise {
 			return ((removeJunkEntryResponse)(results[0]));
 		}
     }
-}
 
 #pragma warning restore 1591

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace mellerel.gw {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -477,6 +476,5 @@ namespace mellerel.gw {
                         getJunkEntriesRequest1}, callback, asyncState);
         }
     }
-}
 
 #pragma warning restore 1591

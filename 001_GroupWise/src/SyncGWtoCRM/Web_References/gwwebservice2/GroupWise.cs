@@ -484,9 +484,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OngetAccountListRequestOperationCompleted(object arg) {
-        if ((this.t != null)) {
+        if ((this.getAccountListRequestCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.t(this, new getAccountListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getAccountListRequestCompleted(this, new getAccountListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -528,9 +528,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OngetAddressBookListRequestOperationCompleted(object arg) {
-        if ((this.u != null)) {
+        if ((this.getAddressBookListRequestCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.u(this, new getAddressBookListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getAddressBookListRequestCompleted(this, new getAddressBookListRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -1,5 +1,3 @@
-namespace GroupWise_Primary_Adapter.Web_Reference_3
-{
     public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public void stubItemRequestAsync(stubItemRequest stubItemRequest1, object userState) {
@@ -154,4 +152,3 @@ namespace GroupWise_Primary_Adapter.Web_Reference_3
             base.CancelAsync(userState);
         }
     }
-}

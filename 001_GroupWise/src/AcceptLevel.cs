@@ -1,0 +1,12 @@
+using System;
+using System.Xml.Serialization;
+
+[Serializable]
+[XmlType(Namespace = "http://schemas.novell.com/2005/01/GroupWise/types")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+public enum AcceptLevel {
+    Free,
+    Tentative,
+    Busy,
+    OutOfOffice
+}

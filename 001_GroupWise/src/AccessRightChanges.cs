@@ -1,0 +1,21 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+[Serializable]
+[DesignerCategory("code")]
+[XmlType(Namespace = "http://schemas.novell.com/2005/01/GroupWise/types")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThrough]
+public class AccessRightChanges {
+    private AccessRightEntry addField;
+    private AccessRightEntry deleteField;
+    public AccessRightEntry add {
+        get { return addField; }
+        set { addField = value; }
+    }
+    public AccessRightEntry delete {
+        get { return deleteField; }
+        set { deleteField = value; }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Xml.Serialization;
+
+[Serializable]
+[XmlType(Namespace = "http://schemas.novell.com/2005/01/GroupWise/types")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+public enum FolderType {
+    Mailbox,
+    SentItems,
+    Draft,
+    Trash,
+    Calendar,
+    Contacts,
+    Documents,
+    Checklist,
+    Cabinet,
+    Normal,
+    NNTPServer,
+    NNTPNewsGroup,
+    IMAP,
+    Query,
+    Root,
+    JunkMail,
+    Notes
+}

@@ -1,0 +1,26 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+[Serializable]
+[DesignerCategory("code")]
+[XmlType(AnonymousType = true, Namespace = "http://schemas.novell.com/2005/01/GroupWise/methods")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThrough]
+public class getDeltasRequest {
+    private string containerField;
+    private string viewField;
+    private DeltaInfo deltaInfoField;
+    public string container {
+        get { return containerField; }
+        set { containerField = value; }
+    }
+    public string view {
+        get { return viewField; }
+        set { viewField = value; }
+    }
+    public DeltaInfo deltaInfo {
+        get { return deltaInfoField; }
+        set { deltaInfoField = value; }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+[Serializable]
+[DesignerCategory("code")]
+[XmlType(AnonymousType = true, Namespace = "http://schemas.novell.com/2005/01/GroupWise/methods")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThrough]
+public class getItemsRequest {
+    private string containerField;
+    private string viewField;
+    private Filter filterField;
+    private string[] itemsField;
+    private int countField;
+    public string container {
+        get { return containerField; }
+        set { containerField = value; }
+    }
+    public string view {
+        get { return viewField; }
+        set { viewField = value; }
+    }
+    public Filter filter {
+        get { return filterField; }
+        set { filterField = value; }
+    }
+    [XmlArrayItem("item", Namespace = "http://schemas.novell.com/2005/01/GroupWise/types", IsNullable = false)]
+    public string[] items {
+        get { return itemsField; }
+        set { itemsField = value; }
+    }
+    public int count {
+        get { return countField; }
+        set { countField = value; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+[Serializable]
+[DesignerCategory("code")]
+[XmlType(AnonymousType = true, Namespace = "http://schemas.novell.com/2005/01/GroupWise/methods")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThrough]
+public class getItemsResponse {
+    private Item[] itemsField;
+    private Status statusField;
+    [XmlArrayItem("item", Namespace = "http://schemas.novell.com/2005/01/GroupWise/types", IsNullable = false)]
+    public Item[] items {
+        get { return itemsField; }
+        set { itemsField = value; }
+    }
+    public Status status {
+        get { return statusField; }
+        set { statusField = value; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+[Serializable]
+[DesignerCategory("code")]
+[XmlType(AnonymousType = true, Namespace = "http://schemas.novell.com/2005/01/GroupWise/methods")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThrough]
+public class getJunkEntriesRequest {
+    private JunkHandlingListType containerField;
+    private bool containerFieldSpecified;
+    public JunkHandlingListType container {
+        get { return containerField; }
+        set { containerField = value; }
+    }
+    [XmlIgnore]
+    public bool containerSpecified {
+        get { return containerFieldSpecified; }
+        set { containerFieldSpecified = value; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+[Serializable]
+[DesignerCategory("code")]
+[XmlType(AnonymousType = true, Namespace = "http://schemas.novell.com/2005/01/GroupWise/methods")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThrough]
+public class getLibraryListResponse {
+    private Library[] librariesField;
+    private Status statusField;
+    [XmlArrayItem("library", Namespace = "http://schemas.novell.com/2005/01/GroupWise/types", IsNullable = false)]
+    public Library[] libraries {
+        get { return librariesField; }
+        set { librariesField = value; }
+    }
+    public Status status {
+        get { return statusField; }
+        set { statusField = value; }
+    }
+}

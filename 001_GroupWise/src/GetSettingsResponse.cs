@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+[Serializable]
+[DesignerCategory("code")]
+[XmlType(AnonymousType = true, Namespace = "http://schemas.novell.com/2005/01/GroupWise/methods")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThrough]
+public class getSettingsResponse {
+    private Custom[] settingsField;
+    private Status statusField;
+    [XmlArrayItem("setting", Namespace = "http://schemas.novell.com/2005/01/GroupWise/types", IsNullable = false)]
+    public Custom[] settings {
+        get { return settingsField; }
+        set { settingsField = value; }
+    }
+    public Status status {
+        get { return statusField; }
+        set { statusField = value; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+[Serializable]
+[DesignerCategory("code")]
+[XmlType(AnonymousType = true, Namespace = "http://schemas.novell.com/2005/01/GroupWise/methods")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThrough]
+public class getSignaturesRequest {
+    private bool globalField;
+    private bool globalFieldSpecified;
+    public bool global {
+        get { return globalField; }
+        set { globalField = value; }
+    }
+    [XmlIgnore]
+    public bool globalSpecified {
+        get { return globalFieldSpecified; }
+        set { globalFieldSpecified = value; }
+    }
+}

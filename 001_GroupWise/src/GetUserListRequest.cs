@@ -1,0 +1,21 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+[Serializable]
+[DesignerCategory("code")]
+[XmlType(AnonymousType = true, Namespace = "http://schemas.novell.com/2005/01/GroupWise/methods")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThrough]
+public class getUserListRequest {
+    private string nameField;
+    private string keyField;
+    public string name {
+        get { return nameField; }
+        set { nameField = value; }
+    }
+    public string key {
+        get { return keyField; }
+        set { keyField = value; }
+    }
+}

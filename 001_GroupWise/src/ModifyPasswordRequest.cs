@@ -1,0 +1,21 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+[Serializable]
+[DesignerCategory("code")]
+[XmlType(AnonymousType = true, Namespace = "http://schemas.novell.com/2005/01/GroupWise/methods")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThrough]
+public class modifyPasswordRequest {
+    private string oldField;
+    private string newField;
+    public string old {
+        get { return oldField; }
+        set { oldField = value; }
+    }
+    public string @new {
+        get { return newField; }
+        set { newField = value; }
+    }
+}

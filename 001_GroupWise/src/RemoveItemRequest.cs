@@ -1,0 +1,21 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+[Serializable]
+[DesignerCategory("code")]
+[XmlType(AnonymousType = true, Namespace = "http://schemas.novell.com/2005/01/GroupWise/methods")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThrough]
+public class removeItemRequest {
+    private string containerField;
+    private string idField;
+    public string container {
+        get { return containerField; }
+        set { containerField = value; }
+    }
+    public string id {
+        get { return idField; }
+        set { idField = value; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+[Serializable]
+[DesignerCategory("code")]
+[XmlType(AnonymousType = true, Namespace = "http://schemas.novell.com/2005/01/GroupWise/methods")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThrough]
+public class sendItemResponse {
+    private string[] idField;
+    private Status statusField;
+    [XmlElement("id")]
+    public string[] id {
+        get { return idField; }
+        set { idField = value; }
+    }
+    public Status status {
+        get { return statusField; }
+        set { statusField = value; }
+    }
+}

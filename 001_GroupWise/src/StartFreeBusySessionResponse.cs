@@ -1,0 +1,27 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+[Serializable]
+[DesignerCategory("code")]
+[XmlType(AnonymousType = true, Namespace = "http://schemas.novell.com/2005/01/GroupWise/methods")]
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThrough]
+public class startFreeBusySessionResponse {
+    private int freeBusySessionIdField;
+    private bool freeBusySessionIdFieldSpecified;
+    private Status statusField;
+    public int freeBusySessionId {
+        get { return freeBusySessionIdField; }
+        set { freeBusySessionIdField = value; }
+    }
+    [XmlIgnore]
+    public bool freeBusySessionIdSpecified {
+        get { return freeBusySessionIdFieldSpecified; }
+        set { freeBusySessionIdFieldSpecified = value; }
+    }
+    public Status status {
+        get { return statusField; }
+        set { statusField = value; }
+    }
+}
