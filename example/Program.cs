@@ -1,6 +1,6 @@
+// Logs in to a GroupWise server through GroupWiseBinding, lists the user's folders, and logs out.
 using System;
 
-// Logs in to a GroupWise server through GroupWiseBinding, lists the user's folders, and logs out.
 public static class Program {
     public static int Main(string[] args) {
         if (args.Length != 3) {

@@ -33,7 +33,7 @@ public partial class PostOffice {
     }
 
     public delegateResponse delegateRequest(delegateRequest request) {
-        var entry = Find<Mail>(caller, request.id);
+        var entry = Find<Mail>(request.id);
         List<Account> delegates = Recipients(request.distribution);
         StatusOf(entry).delegated = true;
         StatusOf(entry).delegatedSpecified = true;

@@ -9,7 +9,7 @@ public partial class PostOffice {
     }
 
     public executeRuleResponse executeRuleRequest(executeRuleRequest request) {
-        var rule = Find<Rule>(caller, request.id);
+        var rule = Find<Rule>(request.id);
         string mailbox = FolderId(caller, FolderType.Mailbox);
         foreach (BoxEntry entry in In(mailbox).OfType<BoxEntry>().ToList()) {
             foreach (RuleAction action in rule.actions ?? new RuleAction[0]) {
@@ -38,9 +38,8 @@ public partial class PostOffice {
         return new executeRuleResponse();
     }
 
-    // The container's items in the order of their sequence stamps.
     List<ContainerItem> Stamped(string container) {
-        Find<Folder>(caller, container);
+        Find<Folder>(container);
         return In(container).OrderBy(i => caller.Stamps[i.id]).ToList();
     }
 
@@ -99,7 +98,7 @@ public partial class PostOffice {
     }
 
     public updateVersionStatusResponse updateVersionStatusRequest(updateVersionStatusRequest request) {
-        var document = Find<Document>(caller, request.id);
+        var document = Find<Document>(request.id);
         byte[] data;
         if (request.@event == VersionEventType.checkIn) {
             caller.Versions[document.id] = request.part == null ? null : request.part.data;
@@ -131,7 +130,7 @@ public partial class PostOffice {
     }
 
     public stubItemResponse stubItemRequest(stubItemRequest request) {
-        var mail = Find<Mail>(caller, request.id);
+        var mail = Find<Mail>(request.id);
         foreach (AttachmentItemInfo attachment in mail.attachments ?? new AttachmentItemInfo[0]) {
             attachment.data = null;
         }

@@ -5,18 +5,18 @@ using System.Linq;
 
 public partial class PostOffice {
     public addItemResponse addItemRequest(addItemRequest request) {
-        Link(Find<ContainerItem>(caller, request.id), request.container);
+        Link(Find<ContainerItem>(request.id), request.container);
         return new addItemResponse();
     }
 
     public addItemsResponse addItemsRequest(addItemsRequest request) {
-        Find<Folder>(caller, request.container);
+        Find<Folder>(request.container);
         FindAll<ContainerItem>(request.items).ForEach(i => Link(i, request.container));
         return new addItemsResponse();
     }
 
     public moveItemResponse moveItemRequest(moveItemRequest request) {
-        var item = Find<ContainerItem>(caller, request.id);
+        var item = Find<ContainerItem>(request.id);
         Link(item, request.container);
         if (request.from != null) {
             Unlink(item, request.from);
@@ -46,7 +46,7 @@ public partial class PostOffice {
     }
 
     public restoreItemResponse restoreItemRequest(restoreItemRequest request) {
-        var item = Find<ContainerItem>(caller, request.id);
+        var item = Find<ContainerItem>(request.id);
         string[] containers;
         if (!caller.TrashedFrom.TryGetValue(item.id, out containers)) {
             throw Unknown("item in Trash " + item.id);
@@ -78,7 +78,7 @@ public partial class PostOffice {
     }
 
     public createCursorResponse createCursorRequest(createCursorRequest request) {
-        Find<Folder>(caller, request.container);
+        Find<Folder>(request.container);
         caller.Cursors[++caller.LastCursor] = In(request.container).Select(i => i.id).ToList();
         caller.CursorPositions[caller.LastCursor] = 0;
         return new createCursorResponse { cursor = caller.LastCursor, cursorSpecified = true };
@@ -126,7 +126,7 @@ public partial class PostOffice {
     }
 
     public getFolderListResponse getFolderListRequest(getFolderListRequest request) {
-        Find<Folder>(caller, request.parent);
+        Find<Folder>(request.parent);
         var folders = new List<Folder>();
         var parents = new List<string> { request.parent };
         for (int i = 0; i < parents.Count; i++) {
@@ -146,13 +146,13 @@ public partial class PostOffice {
 
     public getFolderResponse getFolderRequest(getFolderRequest request) {
         string id = request.folderTypeSpecified ? FolderId(caller, request.folderType) : request.id;
-        return new getFolderResponse { folder = Find<Folder>(caller, id) };
+        return new getFolderResponse { folder = Find<Folder>(id) };
     }
 
     public acceptShareResponse acceptShareRequest(acceptShareRequest request) {
         Item notification = Find(request.id);
         string parent = request.container ?? FolderId(caller, FolderType.Root);
-        Find<Folder>(caller, parent);
+        Find<Folder>(parent);
         var mail = notification as Mail;
         var folder = new Folder {
             name = request.name ?? (mail == null ? notification.name : mail.subject),
@@ -162,14 +162,14 @@ public partial class PostOffice {
     }
 
     public addMembersResponse addMembersRequest(addMembersRequest request) {
-        var group = Find<Group>(caller, request.container);
+        var group = Find<Group>(request.container);
         group.members = (group.members ?? new GroupMember[0]).Concat(request.members ?? new GroupMember[0]).ToArray();
         Touch(caller, group);
         return new addMembersResponse();
     }
 
     public removeMembersResponse removeMembersRequest(removeMembersRequest request) {
-        var group = Find<Group>(caller, request.container);
+        var group = Find<Group>(request.container);
         var gone = (request.members ?? new GroupMember[0]).Select(m => m.email).ToList();
         group.members = (group.members ?? new GroupMember[0]).Where(m => !gone.Contains(m.email)).ToArray();
         Touch(caller, group);

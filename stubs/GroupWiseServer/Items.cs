@@ -113,7 +113,7 @@ public partial class PostOffice {
     }
 
     public replyResponse replyRequest(replyRequest request) {
-        Mail original = Find<Mail>(caller, request.id);
+        Mail original = Find<Mail>(request.id);
         NameAndEmail sender = original.distribution == null ? null : original.distribution.from;
         Mail reply = Answer(original, request.view);
         if (sender != null) {
@@ -123,7 +123,7 @@ public partial class PostOffice {
     }
 
     public forwardResponse forwardRequest(forwardRequest request) {
-        return new forwardResponse { item = Answer(Find<Mail>(caller, request.id), request.view) };
+        return new forwardResponse { item = Answer(Find<Mail>(request.id), request.view) };
     }
 
     static Mail Answer(Mail original, string view) {

@@ -90,7 +90,6 @@ public partial class PostOffice {
         }
     }
 
-    // Called before each operation: every one but login needs a live session, whose account becomes the caller.
     public void CheckSession(string operation, string session) {
         caller = null;
         callerSession = session;
@@ -108,27 +107,25 @@ public partial class PostOffice {
     }
 
     Item Find(string id) {
-        return Find<Item>(caller, id);
+        return Find<Item>(id);
     }
 
-    static T Find<T>(Account account, string id) where T : Item {
-        var item = account.Items.Find(i => i.id == id) as T;
+    T Find<T>(string id) where T : Item {
+        var item = caller.Items.Find(i => i.id == id) as T;
         if (item == null) {
             throw Unknown("id " + id);
         }
         return item;
     }
 
-    // Resolves every id before anything is changed.
     List<T> FindAll<T>(string[] ids) where T : Item {
-        return (ids ?? new string[0]).Select(id => Find<T>(caller, id)).ToList();
+        return (ids ?? new string[0]).Select(id => Find<T>(id)).ToList();
     }
 
     Account Account(string email) {
         return accounts.Find(a => string.Equals(a.Email, email, StringComparison.OrdinalIgnoreCase));
     }
 
-    // The accounts whose email stands in distribution.to or among its recipients.
     List<Account> Recipients(Distribution distribution) {
         if (distribution == null) {
             return new List<Account>();
@@ -174,7 +171,7 @@ public partial class PostOffice {
     }
 
     void Link(ContainerItem item, string container) {
-        Find<Folder>(caller, container);
+        Find<Folder>(container);
         if (item.container == null || !item.container.Contains(container)) {
             item.container = (item.container ?? new string[0]).Concat(new[] { container }).ToArray();
         }
@@ -197,7 +194,6 @@ public partial class PostOffice {
         Touch(caller, item);
     }
 
-    // Copies each member that is set on the update onto the stored item.
     static void CopySet(Item update, Item stored) {
         foreach (PropertyInfo member in update.GetType().GetProperties()) {
             PropertyInfo target = stored.GetType().GetProperty(member.Name);

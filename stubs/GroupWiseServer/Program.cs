@@ -43,7 +43,6 @@ public static class Program {
         }
     }
 
-    // One entry per proxy method, keyed by its SOAPAction, with serializers built as the proxy builds them.
     static Dictionary<string, Operation> Operations() {
         var found = new List<KeyValuePair<string, Operation>>();
         var mappings = new List<XmlMembersMapping>();

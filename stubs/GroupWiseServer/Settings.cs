@@ -100,7 +100,6 @@ public partial class PostOffice {
         return new modifyProxyAccessResponse();
     }
 
-    // Grants the rights that are true in add, then revokes those true in delete.
     static AccessRight Change(AccessRight right, AccessRight add, AccessRight delete) {
         foreach (AccessRight change in new[] { add, delete }) {
             if (change == null) {
@@ -125,7 +124,6 @@ public partial class PostOffice {
         return new removeProxyAccessResponse();
     }
 
-    // The accounts that granted the caller access to their mailbox.
     IEnumerable<Account> Grantors() {
         return accounts.Where(a => a.Access.Any(e => Account(e.email) == caller));
     }

@@ -1,10 +1,10 @@
+// Starts the GroupWise stand-in on a free loopback port with its data file, and logs users in through GroupWiseBinding.
 using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 
-// Starts the GroupWise stand-in on a free loopback port with its data file, and logs users in through GroupWiseBinding.
 public sealed class StandIn : IDisposable {
     readonly Process server;
     public readonly string Url;
@@ -28,7 +28,6 @@ public sealed class StandIn : IDisposable {
         });
     }
 
-    // A binding whose calls carry the session of the user, whose password is userid + "-secret" in the data file.
     public GroupWiseBinding Login(string userid) {
         loginResponse login = LoginResponse(userid, userid + "-secret");
         if (login.status.code != 0) {
