@@ -1,8 +1,10 @@
-// Logs in to a GroupWise server through GroupWiseBinding, lists the user's folders, and logs out.
+// Logs in to a GroupWise server through GroupWiseBinding, creates a mail, reads it back, marks it read, lists the Mailbox and logs out.
 using System;
+using Misc;
 
 public static class Program {
     public static int Main(string[] args) {
+        Console.WriteLine(Constants.ZIMBRA_MIG_TOOL_NAME + " " + Constants.ZIMBRA_VERSION_STRING);
         if (args.Length != 3) {
             Console.Error.WriteLine("usage: mono Example.exe <url> <userid> <password>");
             return 2;
@@ -12,17 +14,28 @@ public static class Program {
             auth = new PlainText { username = args[1], password = args[2] }, language = "en", version = 1.07m, application = "Example"
         });
         if (login.status.code != 0) {
-            Console.Error.WriteLine("login failed: " + login.status.code + " " + login.status.description);
+            Console.WriteLine("login failed: " + login.status.description);
             return 1;
         }
         Console.WriteLine("logged in as " + login.userinfo.name + " <" + login.userinfo.email + ">");
         gw.session = new session { Value = login.session };
-        getFolderResponse root = gw.getFolderRequest(new getFolderRequest { folderType = FolderType.Root, folderTypeSpecified = true });
-        getFolderListResponse list = gw.getFolderListRequest(new getFolderListRequest { parent = root.folder.id, recurse = true });
-        foreach (Folder folder in list.folders) {
-            Console.WriteLine(folder.name + ": " + folder.count + " items, " + folder.unreadCount + " unread");
+
+        string mailbox = gw.getFolderRequest(new getFolderRequest { folderType = FolderType.Mailbox, folderTypeSpecified = true }).folder.id;
+        createItemResponse created = gw.createItemRequest(new createItemRequest {
+            item = new Mail { subject = "Hello from the example", container = new[] { mailbox } }
+        });
+        Console.WriteLine("createItem: status " + created.status.code + ", id " + created.id[0]);
+        getItemResponse read = gw.getItemRequest(new getItemRequest { id = created.id[0] });
+        Console.WriteLine("getItem: status " + read.status.code + ", subject \"" + ((Mail)read.item).subject + "\"");
+        markReadResponse marked = gw.markReadRequest(new markReadRequest { items = created.id });
+        Console.WriteLine("markRead: status " + marked.status.code);
+        getItemsResponse listed = gw.getItemsRequest(new getItemsRequest { container = mailbox, count = -1 });
+        Console.WriteLine("getItems: status " + listed.status.code + ", " + listed.items.Length + " item(s) in the Mailbox");
+        foreach (Mail mail in listed.items) {
+            Console.WriteLine("  " + mail.id + " \"" + mail.subject + "\"" + (mail.status != null && mail.status.read ? " read" : " unread"));
         }
-        gw.logoutRequest(new logoutRequest());
+        logoutResponse logout = gw.logoutRequest(new logoutRequest());
+        Console.WriteLine("logout: status " + logout.status.code);
         return 0;
     }
 }

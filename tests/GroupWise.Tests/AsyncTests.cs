@@ -8,7 +8,7 @@ using Xunit;
 
 public class AsyncTests {
     [Fact]
-    public void EveryOperationAnswersThroughBeginEndAndItsCompletedEvent() {
+    public void EveryAsyncCallRaisesItsCompletedEventWithTheStandInsStatus() {
         using (var gw = new StandIn()) {
             GroupWiseBinding alice = gw.Login("alice");
             Type binding = typeof(GroupWiseBinding);
@@ -19,23 +19,57 @@ public class AsyncTests {
                 string name = operation.Name;
                 Type requestType = operation.GetParameters()[0].ParameterType;
                 object request = requestType.IsArray ? Array.CreateInstance(requestType.GetElementType(), 0) : Activator.CreateInstance(requestType);
-
-                var begun = (IAsyncResult)binding.GetMethod("Begin" + name).Invoke(alice, new[] { request, null, null });
-                object ended = binding.GetMethod("End" + name).Invoke(alice, new object[] { begun });
-                Assert.IsType(operation.ReturnType, ended);
-
-                object result = null;
+                AsyncCompletedEventArgs completed = null;
                 var done = new ManualResetEvent(false);
                 Action<object, AsyncCompletedEventArgs> raised = (sender, e) => {
-                    result = e.GetType().GetProperty("Result").GetValue(e);
+                    completed = e;
                     done.Set();
                 };
-                EventInfo completed = binding.GetEvent(name + "Completed");
-                completed.AddEventHandler(alice, Delegate.CreateDelegate(completed.EventHandlerType, raised, raised.GetType().GetMethod("Invoke")));
+                EventInfo completedEvent = binding.GetEvent(name + "Completed");
+                Assert.True(completedEvent != null, name + "Completed is missing");
+                completedEvent.AddEventHandler(alice, Delegate.CreateDelegate(completedEvent.EventHandlerType, raised, raised.GetType().GetMethod("Invoke")));
                 binding.GetMethod(name + "Async", new[] { requestType }).Invoke(alice, new[] { request });
                 Assert.True(done.WaitOne(10000), name + "Completed was not raised");
-                Assert.IsType(operation.ReturnType, result);
+                Assert.True(completed.Error == null, name + " failed: " + completed.Error);
+                Assert.False(completed.Cancelled, name);
+                object result = completed.GetType().GetProperty("Result").GetValue(completed);
+                Assert.True(operation.ReturnType.IsInstanceOfType(result), name + "Completed carried " + result);
+                Assert.True(operation.ReturnType.GetProperty("status").GetValue(result) != null, name + " has no status");
             }
+        }
+    }
+
+    [Fact]
+    public void BeginAndEndCarryOneCall() {
+        using (var gw = new StandIn()) {
+            GroupWiseBinding alice = gw.Login("alice");
+            var called = new ManualResetEvent(false);
+            IAsyncResult begun = alice.BegingetFolderRequest(
+                new getFolderRequest { folderType = FolderType.Mailbox, folderTypeSpecified = true }, r => called.Set(), "state");
+            getFolderResponse mailbox = alice.EndgetFolderRequest(begun);
+            Assert.Equal(0, mailbox.status.code);
+            Assert.Equal(FolderType.Mailbox, ((SystemFolder)mailbox.folder).folderType);
+            Assert.True(called.WaitOne(10000));
+            Assert.Equal("state", begun.AsyncState);
+        }
+    }
+
+    [Fact]
+    public void CancelAsyncReportsTheCallCancelled() {
+        using (var gw = new StandIn()) {
+            GroupWiseBinding alice = gw.Login("alice");
+            var state = new object();
+            getFolderListRequestCompletedEventArgs completed = null;
+            var done = new ManualResetEvent(false);
+            alice.getFolderListRequestCompleted += (sender, e) => {
+                completed = e;
+                done.Set();
+            };
+            alice.getFolderListRequestAsync(new getFolderListRequest { recurse = true }, state);
+            alice.CancelAsync(state);
+            Assert.True(done.WaitOne(10000));
+            Assert.True(completed.Cancelled);
+            Assert.Same(state, completed.UserState);
         }
     }
 }
