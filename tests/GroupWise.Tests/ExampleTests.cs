@@ -17,8 +17,8 @@ public class ExampleTests {
         using (var gw = new StandIn()) {
             string[] lines = Run(gw.Url + " alice alice-secret");
             Assert.Equal(Misc.Constants.ZIMBRA_MIG_TOOL_NAME + " " + Misc.Constants.ZIMBRA_VERSION_STRING, lines[0]);
-            Assert.Contains("\"Hello from the example\" read", lines[lines.Length - 2]);
-            Assert.Equal("logout: status 0", lines[lines.Length - 1]);
+            Assert.Contains("\"Hello from the example\" read", lines[6]);
+            Assert.Equal("logout: status 0", lines[7]);
             Assert.Equal("login failed: wrong user or password", Run(gw.Url + " alice wrong")[1]);
         }
     }
