@@ -34,9 +34,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
 
     private void OnremoveJunkEntryRequestOperationCompleted(object arg) {
-        if ((this.bt != null)) {
+        if ((this.removeJunkEntryRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bt(this, new removeJunkEntryRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.removeJunkEntryRequestCompletedHandler(this, new removeJunkEntryRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 	
@@ -80,9 +80,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
 
     private void OnremoveMembersRequestOperationCompleted(object arg) {
-        if ((this.bu != null)) {
+        if ((this.removeMembersRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bu(this, new removeMembersRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.removeMembersRequestCompletedHandler(this, new removeMembersRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 	
@@ -126,9 +126,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
 
     private void OnremoveProxyAccessRequestOperationCompleted(object arg) {
-        if ((this.bv != null)) {
+        if ((this.removeProxyAccessRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bv(this, new removeProxyAccessRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.removeProxyAccessRequestCompletedHandler(this, new removeProxyAccessRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 	
@@ -172,9 +172,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
 
     private void OnremoveProxyUserRequestOperationCompleted(object arg) {
-        if ((this.bw != null)) {
+        if ((this.removeProxyUserRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bw(this, new removeProxyUserRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.removeProxyUserRequestCompletedHandler(this, new removeProxyUserRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 	
@@ -218,9 +218,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
 
     private void OnremoveSignatureRequestOperationCompleted(object arg) {
-        if ((this.bx != null)) {
+        if ((this.removeSignatureRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bx(this, new removeSignatureRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.removeSignatureRequestCompletedHandler(this, new removeSignatureRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 	
@@ -264,9 +264,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
 
     private void OnreplyRequestOperationCompleted(object arg) {
-        if ((this.bz != null)) {
+        if ((this.replyRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bz(this, new replyRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.replyRequestCompletedHandler(this, new replyRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 	
@@ -310,9 +310,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
 
     private void OnresolveRequestOperationCompleted(object arg) {
-        if ((this.ca != null)) {
+        if ((this.resolveRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ca(this, new resolveRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.resolveRequestCompletedHandler(this, new resolveRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 	
@@ -356,9 +356,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
 
     private void OnrestoreItemRequestOperationCompleted(object arg) {
-        if ((this.cb != null)) {
+        if ((this.restoreItemRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cb(this, new restoreItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.restoreItemRequestCompletedHandler(this, new restoreItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 	
@@ -402,9 +402,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
 
     private void OnretractRequestOperationCompleted(object arg) {
-        if ((this.cd != null)) {
+        if ((this.retractRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cd(this, new retractRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.retractRequestCompletedHandler(this, new retractRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 	
@@ -448,9 +448,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
 
     private void OnsendItemRequestOperationCompleted(object arg) {
-        if ((this.ce != null)) {
+        if ((this.sendItemRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ce(this, new sendItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.sendItemRequestCompletedHandler(this, new sendItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 	
@@ -494,9 +494,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
 
     private void OnsetTimestampRequestOperationCompleted(object arg) {
-        if ((this.cf != null)) {
+        if ((this.setTimestampRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cf(this, new setTimestampRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.setTimestampRequestCompletedHandler(this, new setTimestampRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 	
@@ -540,9 +540,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
 
     private void OnstartFreeBusySessionRequestOperationCompleted(object arg) {
-        if ((this.cg != null)) {
+        if ((this.startFreeBusySessionRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cg(this, new startFreeBusySessionRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.startFreeBusySessionRequestCompletedHandler(this, new startFreeBusySessionRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -93,168 +93,168 @@ public partial class GroupWiseBinding : SoapHttpClientProtocol {
     private System.Threading.SendOrPostCallback uncompleteRequestOperationCompleted;
     private System.Threading.SendOrPostCallback updateVersionStatusRequestOperationCompleted;
 
-    private acceptRequestCompletedEventHandler a;
-    private acceptShareRequestCompletedEventHandler b;
-    private addItemRequestCompletedEventHandler c;
-    private addItemsRequestCompletedEventHandler d;
-    private addMembersRequestCompletedEventHandler f;
-    private closeFreeBusySessionRequestCompletedEventHandler g;
-    private completeRequestCompletedEventHandler h;
-    private createCursorRequestCompletedEventHandler i;
-    private createItemRequestCompletedEventHandler j;
-    private createItemsRequestCompletedEventHandler k;
-    private createJunkEntryRequestCompletedEventHandler l;
-    private createProxyAccessRequestCompletedEventHandler m;
-    private createSignatureRequestCompletedEventHandler n;
-    private declineRequestCompletedEventHandler o;
-    private delegateRequestCompletedEventHandler p;
-    private destroyCursorRequestCompletedEventHandler q;
-    private executeRuleRequestCompletedEventHandler r;
-    private forwardRequestCompletedEventHandler s;
-    private loginRequestCompletedEventHandler aw;
-    private logoutRequestCompletedEventHandler ax;
-    private markPrivateRequestCompletedEventHandler ay;
-    private markReadRequestCompletedEventHandler ba;
-    private markUnPrivateRequestCompletedEventHandler az;
-    private markUnReadRequestCompletedEventHandler bb;
-    private modifyItemRequestCompletedEventHandler bd;
-    private modifyItemsRequestCompletedEventHandler be;
-    private modifyJunkEntryRequestCompletedEventHandler bf;
-    private modifyJunkMailSettingsRequestCompletedEventHandler bg;
-    private modifyPasswordRequestCompletedEventHandler bh;
-    private modifyProxyAccessRequestCompletedEventHandler bi;
-    private modifySettingsRequestCompletedEventHandler bj;
-    private modifySignaturesRequestCompletedEventHandler bk;
-    private moveItemRequestCompletedEventHandler bl;
-    private positionCursorRequestCompletedEventHandler bm;
-    private purgeDeletedItemsRequestCompletedEventHandler bn;
-    private purgeRequestCompletedEventHandler bo;
-    private readCursorRequestCompletedEventHandler bp;
-    private removeCustomDefinitionRequestCompletedEventHandler bq;
-    private removeItemRequestCompletedEventHandler br;
-    private removeItemsRequestCompletedEventHandler bs;
-    private removeJunkEntryRequestCompletedEventHandler bt;
-    private removeMembersRequestCompletedEventHandler bu;
-    private removeProxyAccessRequestCompletedEventHandler bv;
-    private removeProxyUserRequestCompletedEventHandler bw;
-    private removeSignatureRequestCompletedEventHandler bx;
-    private replyRequestCompletedEventHandler bz;
-    private resolveRequestCompletedEventHandler ca;
-    private restoreItemRequestCompletedEventHandler cb;
-    private retractRequestCompletedEventHandler cd;
-    private sendItemRequestCompletedEventHandler ce;
-    private setTimestampRequestCompletedEventHandler cf;
-    private startFreeBusySessionRequestCompletedEventHandler cg;
-    private stubItemRequestCompletedEventHandler ch;
-    private unacceptRequestCompletedEventHandler ci;
-    private uncompleteRequestCompletedEventHandler cj;
-    private updateVersionStatusRequestCompletedEventHandler ck;
+    private acceptRequestCompletedEventHandler acceptRequestCompletedHandler;
+    private acceptShareRequestCompletedEventHandler acceptShareRequestCompletedHandler;
+    private addItemRequestCompletedEventHandler addItemRequestCompletedHandler;
+    private addItemsRequestCompletedEventHandler addItemsRequestCompletedHandler;
+    private addMembersRequestCompletedEventHandler addMembersRequestCompletedHandler;
+    private closeFreeBusySessionRequestCompletedEventHandler closeFreeBusySessionRequestCompletedHandler;
+    private completeRequestCompletedEventHandler completeRequestCompletedHandler;
+    private createCursorRequestCompletedEventHandler createCursorRequestCompletedHandler;
+    private createItemRequestCompletedEventHandler createItemRequestCompletedHandler;
+    private createItemsRequestCompletedEventHandler createItemsRequestCompletedHandler;
+    private createJunkEntryRequestCompletedEventHandler createJunkEntryRequestCompletedHandler;
+    private createProxyAccessRequestCompletedEventHandler createProxyAccessRequestCompletedHandler;
+    private createSignatureRequestCompletedEventHandler createSignatureRequestCompletedHandler;
+    private declineRequestCompletedEventHandler declineRequestCompletedHandler;
+    private delegateRequestCompletedEventHandler delegateRequestCompletedHandler;
+    private destroyCursorRequestCompletedEventHandler destroyCursorRequestCompletedHandler;
+    private executeRuleRequestCompletedEventHandler executeRuleRequestCompletedHandler;
+    private forwardRequestCompletedEventHandler forwardRequestCompletedHandler;
+    private loginRequestCompletedEventHandler loginRequestCompletedHandler;
+    private logoutRequestCompletedEventHandler logoutRequestCompletedHandler;
+    private markPrivateRequestCompletedEventHandler markPrivateRequestCompletedHandler;
+    private markReadRequestCompletedEventHandler markReadRequestCompletedHandler;
+    private markUnPrivateRequestCompletedEventHandler markUnPrivateRequestCompletedHandler;
+    private markUnReadRequestCompletedEventHandler markUnReadRequestCompletedHandler;
+    private modifyItemRequestCompletedEventHandler modifyItemRequestCompletedHandler;
+    private modifyItemsRequestCompletedEventHandler modifyItemsRequestCompletedHandler;
+    private modifyJunkEntryRequestCompletedEventHandler modifyJunkEntryRequestCompletedHandler;
+    private modifyJunkMailSettingsRequestCompletedEventHandler modifyJunkMailSettingsRequestCompletedHandler;
+    private modifyPasswordRequestCompletedEventHandler modifyPasswordRequestCompletedHandler;
+    private modifyProxyAccessRequestCompletedEventHandler modifyProxyAccessRequestCompletedHandler;
+    private modifySettingsRequestCompletedEventHandler modifySettingsRequestCompletedHandler;
+    private modifySignaturesRequestCompletedEventHandler modifySignaturesRequestCompletedHandler;
+    private moveItemRequestCompletedEventHandler moveItemRequestCompletedHandler;
+    private positionCursorRequestCompletedEventHandler positionCursorRequestCompletedHandler;
+    private purgeDeletedItemsRequestCompletedEventHandler purgeDeletedItemsRequestCompletedHandler;
+    private purgeRequestCompletedEventHandler purgeRequestCompletedHandler;
+    private readCursorRequestCompletedEventHandler readCursorRequestCompletedHandler;
+    private removeCustomDefinitionRequestCompletedEventHandler removeCustomDefinitionRequestCompletedHandler;
+    private removeItemRequestCompletedEventHandler removeItemRequestCompletedHandler;
+    private removeItemsRequestCompletedEventHandler removeItemsRequestCompletedHandler;
+    private removeJunkEntryRequestCompletedEventHandler removeJunkEntryRequestCompletedHandler;
+    private removeMembersRequestCompletedEventHandler removeMembersRequestCompletedHandler;
+    private removeProxyAccessRequestCompletedEventHandler removeProxyAccessRequestCompletedHandler;
+    private removeProxyUserRequestCompletedEventHandler removeProxyUserRequestCompletedHandler;
+    private removeSignatureRequestCompletedEventHandler removeSignatureRequestCompletedHandler;
+    private replyRequestCompletedEventHandler replyRequestCompletedHandler;
+    private resolveRequestCompletedEventHandler resolveRequestCompletedHandler;
+    private restoreItemRequestCompletedEventHandler restoreItemRequestCompletedHandler;
+    private retractRequestCompletedEventHandler retractRequestCompletedHandler;
+    private sendItemRequestCompletedEventHandler sendItemRequestCompletedHandler;
+    private setTimestampRequestCompletedEventHandler setTimestampRequestCompletedHandler;
+    private startFreeBusySessionRequestCompletedEventHandler startFreeBusySessionRequestCompletedHandler;
+    private stubItemRequestCompletedEventHandler stubItemRequestCompletedHandler;
+    private unacceptRequestCompletedEventHandler unacceptRequestCompletedHandler;
+    private uncompleteRequestCompletedEventHandler uncompleteRequestCompletedHandler;
+    private updateVersionStatusRequestCompletedEventHandler updateVersionStatusRequestCompletedHandler;
 
     /// <remarks/>
     public event acceptRequestCompletedEventHandler acceptRequestCompleted {
-        add { this.a += value; }
-        remove { this.a -= value; }
+        add { this.acceptRequestCompletedHandler += value; }
+        remove { this.acceptRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event acceptShareRequestCompletedEventHandler acceptShareRequestCompleted {
-        add { this.b += value; }
-        remove { this.b -= value; }
+        add { this.acceptShareRequestCompletedHandler += value; }
+        remove { this.acceptShareRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event addItemRequestCompletedEventHandler addItemRequestCompleted {
-        add { this.c += value; }
-        remove { this.c -= value; }
+        add { this.addItemRequestCompletedHandler += value; }
+        remove { this.addItemRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event addItemsRequestCompletedEventHandler addItemsRequestCompleted {
-        add { this.d += value; }
-        remove { this.d -= value; }
+        add { this.addItemsRequestCompletedHandler += value; }
+        remove { this.addItemsRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event addMembersRequestCompletedEventHandler addMembersRequestCompleted {
-        add { this.f += value; }
-        remove { this.f -= value; }
+        add { this.addMembersRequestCompletedHandler += value; }
+        remove { this.addMembersRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event closeFreeBusySessionRequestCompletedEventHandler closeFreeBusySessionRequestCompleted {
-        add { this.g += value; }
-        remove { this.g -= value; }
+        add { this.closeFreeBusySessionRequestCompletedHandler += value; }
+        remove { this.closeFreeBusySessionRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event completeRequestCompletedEventHandler completeRequestCompleted {
-        add { this.h += value; }
-        remove { this.h -= value; }
+        add { this.completeRequestCompletedHandler += value; }
+        remove { this.completeRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event createCursorRequestCompletedEventHandler createCursorRequestCompleted {
-        add { this.i += value; }
-        remove { this.i -= value; }
+        add { this.createCursorRequestCompletedHandler += value; }
+        remove { this.createCursorRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event createItemRequestCompletedEventHandler createItemRequestCompleted {
-        add { this.j += value; }
-        remove { this.j -= value; }
+        add { this.createItemRequestCompletedHandler += value; }
+        remove { this.createItemRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event createItemsRequestCompletedEventHandler createItemsRequestCompleted {
-        add { this.k += value; }
-        remove { this.k -= value; }
+        add { this.createItemsRequestCompletedHandler += value; }
+        remove { this.createItemsRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event createJunkEntryRequestCompletedEventHandler createJunkEntryRequestCompleted {
-        add { this.l += value; }
-        remove { this.l -= value; }
+        add { this.createJunkEntryRequestCompletedHandler += value; }
+        remove { this.createJunkEntryRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event createProxyAccessRequestCompletedEventHandler createProxyAccessRequestCompleted {
-        add { this.m += value; }
-        remove { this.m -= value; }
+        add { this.createProxyAccessRequestCompletedHandler += value; }
+        remove { this.createProxyAccessRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event createSignatureRequestCompletedEventHandler createSignatureRequestCompleted {
-        add { this.n += value; }
-        remove { this.n -= value; }
+        add { this.createSignatureRequestCompletedHandler += value; }
+        remove { this.createSignatureRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event declineRequestCompletedEventHandler declineRequestCompleted {
-        add { this.o += value; }
-        remove { this.o -= value; }
+        add { this.declineRequestCompletedHandler += value; }
+        remove { this.declineRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event delegateRequestCompletedEventHandler delegateRequestCompleted {
-        add { this.p += value; }
-        remove { this.p -= value; }
+        add { this.delegateRequestCompletedHandler += value; }
+        remove { this.delegateRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event destroyCursorRequestCompletedEventHandler destroyCursorRequestCompleted {
-        add { this.q += value; }
-        remove { this.q -= value; }
+        add { this.destroyCursorRequestCompletedHandler += value; }
+        remove { this.destroyCursorRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event executeRuleRequestCompletedEventHandler executeRuleRequestCompleted {
-        add { this.r += value; }
-        remove { this.r -= value; }
+        add { this.executeRuleRequestCompletedHandler += value; }
+        remove { this.executeRuleRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
     public event forwardRequestCompletedEventHandler forwardRequestCompleted {
-        add { this.s += value; }
-        remove { this.s -= value; }
+        add { this.forwardRequestCompletedHandler += value; }
+        remove { this.forwardRequestCompletedHandler -= value; }
     }
 }

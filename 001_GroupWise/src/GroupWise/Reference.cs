@@ -8,62 +8,62 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     
     /// <remarks/>
     public event resolveRequestCompletedEventHandler resolveRequestCompleted {
-        add { this.ca += value; }
-        remove { this.ca -= value; }
+        add { this.resolveRequestCompletedHandler += value; }
+        remove { this.resolveRequestCompletedHandler -= value; }
     }
     
     /// <remarks/>
     public event restoreItemRequestCompletedEventHandler restoreItemRequestCompleted {
-        add { this.cb += value; }
-        remove { this.cb -= value; }
+        add { this.restoreItemRequestCompletedHandler += value; }
+        remove { this.restoreItemRequestCompletedHandler -= value; }
     }
     
     /// <remarks/>
     public event retractRequestCompletedEventHandler retractRequestCompleted {
-        add { this.cd += value; }
-        remove { this.cd -= value; }
+        add { this.retractRequestCompletedHandler += value; }
+        remove { this.retractRequestCompletedHandler -= value; }
     }
     
     /// <remarks/>
     public event sendItemRequestCompletedEventHandler sendItemRequestCompleted {
-        add { this.ce += value; }
-        remove { this.ce -= value; }
+        add { this.sendItemRequestCompletedHandler += value; }
+        remove { this.sendItemRequestCompletedHandler -= value; }
     }
     
     /// <remarks/>
     public event setTimestampRequestCompletedEventHandler setTimestampRequestCompleted {
-        add { this.cf += value; }
-        remove { this.cf -= value; }
+        add { this.setTimestampRequestCompletedHandler += value; }
+        remove { this.setTimestampRequestCompletedHandler -= value; }
     }
     
     /// <remarks/>
     public event startFreeBusySessionRequestCompletedEventHandler startFreeBusySessionRequestCompleted {
-        add { this.cg += value; }
-        remove { this.cg -= value; }
+        add { this.startFreeBusySessionRequestCompletedHandler += value; }
+        remove { this.startFreeBusySessionRequestCompletedHandler -= value; }
     }
     
     /// <remarks/>
     public event stubItemRequestCompletedEventHandler stubItemRequestCompleted {
-        add { this.ch += value; }
-        remove { this.ch -= value; }
+        add { this.stubItemRequestCompletedHandler += value; }
+        remove { this.stubItemRequestCompletedHandler -= value; }
     }
     
     /// <remarks/>
     public event unacceptRequestCompletedEventHandler unacceptRequestCompleted {
-        add { this.ci += value; }
-        remove { this.ci -= value; }
+        add { this.unacceptRequestCompletedHandler += value; }
+        remove { this.unacceptRequestCompletedHandler -= value; }
     }
     
     /// <remarks/>
     public event uncompleteRequestCompletedEventHandler uncompleteRequestCompleted {
-        add { this.cj += value; }
-        remove { this.cj -= value; }
+        add { this.uncompleteRequestCompletedHandler += value; }
+        remove { this.uncompleteRequestCompletedHandler -= value; }
     }
     
     /// <remarks/>
     public event updateVersionStatusRequestCompletedEventHandler updateVersionStatusRequestCompleted {
-        add { this.ck += value; }
-        remove { this.ck -= value; }
+        add { this.updateVersionStatusRequestCompletedHandler += value; }
+        remove { this.updateVersionStatusRequestCompletedHandler -= value; }
     }
 
     /// <remarks/>
@@ -104,9 +104,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnacceptRequestOperationCompleted(object arg) {
-        if ((this.a != null)) {
+        if ((this.acceptRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.a(this, new acceptRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.acceptRequestCompletedHandler(this, new acceptRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -148,9 +148,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnacceptShareRequestOperationCompleted(object arg) {
-        if ((this.b != null)) {
+        if ((this.acceptShareRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.b(this, new acceptShareRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.acceptShareRequestCompletedHandler(this, new acceptShareRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -192,9 +192,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnaddItemRequestOperationCompleted(object arg) {
-        if ((this.c != null)) {
+        if ((this.addItemRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.c(this, new addItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.addItemRequestCompletedHandler(this, new addItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -236,9 +236,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnaddItemsRequestOperationCompleted(object arg) {
-        if ((this.d != null)) {
+        if ((this.addItemsRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.d(this, new addItemsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.addItemsRequestCompletedHandler(this, new addItemsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -280,9 +280,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnaddMembersRequestOperationCompleted(object arg) {
-        if ((this.f != null)) {
+        if ((this.addMembersRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.f(this, new addMembersRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.addMembersRequestCompletedHandler(this, new addMembersRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -324,9 +324,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OncloseFreeBusySessionRequestOperationCompleted(object arg) {
-        if ((this.g != null)) {
+        if ((this.closeFreeBusySessionRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.g(this, new closeFreeBusySessionRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.closeFreeBusySessionRequestCompletedHandler(this, new closeFreeBusySessionRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -368,9 +368,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OncompleteRequestOperationCompleted(object arg) {
-        if ((this.h != null)) {
+        if ((this.completeRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.h(this, new completeRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.completeRequestCompletedHandler(this, new completeRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -412,9 +412,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OncreateCursorRequestOperationCompleted(object arg) {
-        if ((this.i != null)) {
+        if ((this.createCursorRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.i(this, new createCursorRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.createCursorRequestCompletedHandler(this, new createCursorRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 }

@@ -27,9 +27,9 @@
 		}
 		
 		private void OnmodifyPasswordRequestOperationCompleted(object arg) {
-			if ((this.bh != null)) {
+			if ((this.modifyPasswordRequestCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.bh(this, new modifyPasswordRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.modifyPasswordRequestCompletedHandler(this, new modifyPasswordRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -70,9 +70,9 @@
         }
 
 		private void OnmodifyProxyAccessRequestOperationCompleted(object arg) {
-			if ((this.bi != null)) {
+			if ((this.modifyProxyAccessRequestCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.bi(this, new modifyProxyAccessRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.modifyProxyAccessRequestCompletedHandler(this, new modifyProxyAccessRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -113,9 +113,9 @@
         }
 
 		private void OnmodifySettingsRequestOperationCompleted(object arg) {
-			if ((this.bj != null)) {
+			if ((this.modifySettingsRequestCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.bj(this, new modifySettingsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.modifySettingsRequestCompletedHandler(this, new modifySettingsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -156,9 +156,9 @@
         }
 
 		private void OnmodifySignaturesRequestOperationCompleted(object arg) {
-			if ((this.bk != null)) {
+			if ((this.modifySignaturesRequestCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.bk(this, new modifySignaturesRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.modifySignaturesRequestCompletedHandler(this, new modifySignaturesRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -199,9 +199,9 @@
         }
 
 		private void OnmoveItemRequestOperationCompleted(object arg) {
-			if ((this.bl != null)) {
+			if ((this.moveItemRequestCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.bl(this, new moveItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.moveItemRequestCompletedHandler(this, new moveItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -242,9 +242,9 @@
         }
 
 		private void OnpositionCursorRequestOperationCompleted(object arg) {
-			if ((this.bm != null)) {
+			if ((this.positionCursorRequestCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.bm(this, new positionCursorRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.positionCursorRequestCompletedHandler(this, new positionCursorRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -285,9 +285,9 @@
         }
 
 		private void OnpurgeDeletedItemsRequestOperationCompleted(object arg) {
-			if ((this.bn != null)) {
+			if ((this.purgeDeletedItemsRequestCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.bn(this, new purgeDeletedItemsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.purgeDeletedItemsRequestCompletedHandler(this, new purgeDeletedItemsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -328,9 +328,9 @@
         }
 
 		private void OnpurgeRequestOperationCompleted(object arg) {
-			if ((this.bo != null)) {
+			if ((this.purgeRequestCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.bo(this, new purgeRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.purgeRequestCompletedHandler(this, new purgeRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -371,9 +371,9 @@
         }
 
 		private void OnreadCursorRequestOperationCompleted(object arg) {
-			if ((this.bp != null)) {
+			if ((this.readCursorRequestCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.bp(this, new readCursorRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.readCursorRequestCompletedHandler(this, new readCursorRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -414,9 +414,9 @@
         }
 
 		private void OnremoveCustomDefinitionRequestOperationCompleted(object arg) {
-			if ((this.bq != null)) {
+			if ((this.removeCustomDefinitionRequestCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.bq(this, new removeCustomDefinitionRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.removeCustomDefinitionRequestCompletedHandler(this, new removeCustomDefinitionRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -457,9 +457,9 @@
         }
 
 		private void OnremoveItemRequestOperationCompleted(object arg) {
-			if ((this.br != null)) {
+			if ((this.removeItemRequestCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.br(this, new removeItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.removeItemRequestCompletedHandler(this, new removeItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -500,9 +500,9 @@
         }
 
 		private void OnremoveItemsRequestOperationCompleted(object arg) {
-			if ((this.bs != null)) {
+			if ((this.removeItemsRequestCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.bs(this, new removeItemsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.removeItemsRequestCompletedHandler(this, new removeItemsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 

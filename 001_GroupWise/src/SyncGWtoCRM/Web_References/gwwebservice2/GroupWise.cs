@@ -44,9 +44,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OncreateItemRequestOperationCompleted(object arg) {
-        if ((this.j != null)) {
+        if ((this.createItemRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.j(this, new createItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.createItemRequestCompletedHandler(this, new createItemRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -88,9 +88,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OncreateItemsRequestOperationCompleted(object arg) {
-        if ((this.k != null)) {
+        if ((this.createItemsRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.k(this, new createItemsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.createItemsRequestCompletedHandler(this, new createItemsRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -132,9 +132,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OncreateJunkEntryRequestOperationCompleted(object arg) {
-        if ((this.l != null)) {
+        if ((this.createJunkEntryRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.l(this, new createJunkEntryRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.createJunkEntryRequestCompletedHandler(this, new createJunkEntryRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -176,9 +176,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OncreateProxyAccessRequestOperationCompleted(object arg) {
-        if ((this.m != null)) {
+        if ((this.createProxyAccessRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.m(this, new createProxyAccessRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.createProxyAccessRequestCompletedHandler(this, new createProxyAccessRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -220,9 +220,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OncreateSignatureRequestOperationCompleted(object arg) {
-        if ((this.n != null)) {
+        if ((this.createSignatureRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.n(this, new createSignatureRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.createSignatureRequestCompletedHandler(this, new createSignatureRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -264,9 +264,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OndeclineRequestOperationCompleted(object arg) {
-        if ((this.o != null)) {
+        if ((this.declineRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.o(this, new declineRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.declineRequestCompletedHandler(this, new declineRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -308,9 +308,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OndelegateRequestOperationCompleted(object arg) {
-        if ((this.p != null)) {
+        if ((this.delegateRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.p(this, new delegateRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.delegateRequestCompletedHandler(this, new delegateRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -352,9 +352,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OndestroyCursorRequestOperationCompleted(object arg) {
-        if ((this.q != null)) {
+        if ((this.destroyCursorRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.q(this, new destroyCursorRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.destroyCursorRequestCompletedHandler(this, new destroyCursorRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -396,9 +396,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnexecuteRuleRequestOperationCompleted(object arg) {
-        if ((this.r != null)) {
+        if ((this.executeRuleRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.r(this, new executeRuleRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.executeRuleRequestCompletedHandler(this, new executeRuleRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -440,9 +440,9 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     }
     
     private void OnforwardRequestOperationCompleted(object arg) {
-        if ((this.s != null)) {
+        if ((this.forwardRequestCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.s(this, new forwardRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.forwardRequestCompletedHandler(this, new forwardRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
