@@ -46,8 +46,7 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     [System.Web.Services.Protocols.SoapHeaderAttribute("gwTrace")]
     [System.Web.Services.Protocols.SoapHeaderAttribute("session")]
 	public removeMembersResponse removeMembersRequest([System.Xml.Serialization.XmlElementAttribute("removeMembersRequest", Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")] removeMembersRequest removeMembersRequest) {
-		object[] results;
-		results = this.Invoke("removeMembersRequest", new object[] {
+		object[] results = this.Invoke("removeMembersRequest", new object[] {
 				removeMembersRequest});
 		return (removeMembersResponse)results[0];
 	}
@@ -92,8 +91,7 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     [System.Web.Services.Protocols.SoapHeaderAttribute("session")]
     [System.Web.Services.Protocols.SoapHeaderAttribute("gwTrace")]
 	public removeProxyAccessResponse removeProxyAccessRequest([System.Xml.Serialization.XmlElementAttribute("removeProxyAccessRequest", Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")] removeProxyAccessRequest removeProxyAccessRequest) {
-		object[] results;
-		results = this.Invoke("removeProxyAccessRequest", new object[] {
+		object[] results = this.Invoke("removeProxyAccessRequest", new object[] {
 				removeProxyAccessRequest});
 		return (removeProxyAccessResponse)results[0];
 	}
@@ -138,8 +136,7 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     [System.Web.Services.Protocols.SoapHeaderAttribute("session")]
     [System.Web.Services.Protocols.SoapHeaderAttribute("gwTrace")]
 	public removeProxyUserResponse removeProxyUserRequest([System.Xml.Serialization.XmlElementAttribute("removeProxyUserRequest", Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")] removeProxyUserRequest removeProxyUserRequest) {
-		object[] results;
-		results = this.Invoke("removeProxyUserRequest", new object[] {
+		object[] results = this.Invoke("removeProxyUserRequest", new object[] {
 				removeProxyUserRequest});
 		return (removeProxyUserResponse)results[0];
 	}
@@ -184,8 +181,7 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     [System.Web.Services.Protocols.SoapHeaderAttribute("gwTrace")]
     [System.Web.Services.Protocols.SoapHeaderAttribute("session")]
 	public removeSignatureResponse removeSignatureRequest([System.Xml.Serialization.XmlElementAttribute("removeSignatureRequest", Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")] removeSignatureRequest removeSignatureRequest) {
-		object[] results;
-		results = this.Invoke("removeSignatureRequest", new object[] {
+		object[] results = this.Invoke("removeSignatureRequest", new object[] {
 				removeSignatureRequest});
 		return (removeSignatureResponse)results[0];
 	}
@@ -230,8 +226,7 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     [System.Web.Services.Protocols.SoapHeaderAttribute("gwTrace")]
     [System.Web.Services.Protocols.SoapHeaderAttribute("session")]
 	public replyResponse replyRequest([System.Xml.Serialization.XmlElementAttribute("replyRequest", Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")] replyRequest replyRequest) {
-		object[] results;
-		results = this.Invoke("replyRequest", new object[] {
+		object[] results = this.Invoke("replyRequest", new object[] {
 				replyRequest});
 		return (replyResponse)results[0];
 	}
@@ -276,8 +271,7 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     [System.Web.Services.Protocols.SoapHeaderAttribute("session")]
     [System.Web.Services.Protocols.SoapHeaderAttribute("gwTrace")]
 	public resolveResponse resolveRequest([System.Xml.Serialization.XmlElementAttribute("resolveRequest", Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")] resolveRequest resolveRequest) {
-		object[] results;
-		results = this.Invoke("resolveRequest", new object[] {
+		object[] results = this.Invoke("resolveRequest", new object[] {
 				resolveRequest});
 		return (resolveResponse)results[0];
 	}
@@ -322,8 +316,7 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     [System.Web.Services.Protocols.SoapHeaderAttribute("session")]
     [System.Web.Services.Protocols.SoapHeaderAttribute("gwTrace")]
 	public restoreItemResponse restoreItemRequest([System.Xml.Serialization.XmlElementAttribute("restoreItemRequest", Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")] restoreItemRequest restoreItemRequest) {
-		object[] results;
-		results = this.Invoke("restoreItemRequest", new object[] {
+		object[] results = this.Invoke("restoreItemRequest", new object[] {
 				restoreItemRequest});
 		return (restoreItemResponse)results[0];
 	}
@@ -368,8 +361,7 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     [System.Web.Services.Protocols.SoapHeaderAttribute("session")]
     [System.Web.Services.Protocols.SoapHeaderAttribute("gwTrace")]
 	public retractResponse retractRequest([System.Xml.Serialization.XmlElementAttribute("retractRequest", Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")] retractRequest retractRequest) {
-		object[] results;
-		results = this.Invoke("retractRequest", new object[] {
+		object[] results = this.Invoke("retractRequest", new object[] {
 				retractRequest});
 		return (retractResponse)results[0];
 	}
@@ -414,8 +406,7 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     [System.Web.Services.Protocols.SoapHeaderAttribute("gwTrace")]
     [System.Web.Services.Protocols.SoapHeaderAttribute("session")]
 	public sendItemResponse sendItemRequest([System.Xml.Serialization.XmlElementAttribute("sendItemRequest", Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")] sendItemRequest sendItemRequest) {
-		object[] results;
-		results = this.Invoke("sendItemRequest", new object[] {
+		object[] results = this.Invoke("sendItemRequest", new object[] {
 				sendItemRequest});
 		return (sendItemResponse)results[0];
 	}
@@ -460,8 +451,7 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     [System.Web.Services.Protocols.SoapHeaderAttribute("gwTrace")]
     [System.Web.Services.Protocols.SoapHeaderAttribute("session")]
 	public setTimestampResponse setTimestampRequest([System.Xml.Serialization.XmlElementAttribute("setTimestampRequest", Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")] setTimestampRequest setTimestampRequest) {
-		object[] results;
-		results = this.Invoke("setTimestampRequest", new object[] {
+		object[] results = this.Invoke("setTimestampRequest", new object[] {
 				setTimestampRequest});
 		return (setTimestampResponse)results[0];
 	}
@@ -506,8 +496,7 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     [System.Web.Services.Protocols.SoapHeaderAttribute("gwTrace")]
     [System.Web.Services.Protocols.SoapHeaderAttribute("session")]
 	public startFreeBusySessionResponse startFreeBusySessionRequest([System.Xml.Serialization.XmlElementAttribute("startFreeBusySessionRequest", Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")] startFreeBusySessionRequest startFreeBusySessionRequest) {
-		object[] results;
-		results = this.Invoke("startFreeBusySessionRequest", new object[] {
+		object[] results = this.Invoke("startFreeBusySessionRequest", new object[] {
 				startFreeBusySessionRequest});
 		return (startFreeBusySessionResponse)results[0];
 	}
@@ -552,8 +541,7 @@ public partial class GroupWiseBinding : System.Web.Services.Protocols.SoapHttpCl
     [System.Web.Services.Protocols.SoapHeaderAttribute("session")]
     [System.Web.Services.Protocols.SoapHeaderAttribute("gwTrace")]
 	public stubItemResponse stubItemRequest([System.Xml.Serialization.XmlElementAttribute("stubItemRequest", Namespace="http://schemas.novell.com/2005/01/GroupWise/methods")] stubItemRequest stubItemRequest) {
-		object[] results;
-		results = this.Invoke("stubItemRequest", new object[] {
+		object[] results = this.Invoke("stubItemRequest", new object[] {
 				stubItemRequest});
 		return (stubItemResponse)results[0];
 	}
